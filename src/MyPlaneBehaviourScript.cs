@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class MyPlaneBehaviourScript : MonoBehaviour {
+public class MyPlaneBehaviourScript : MonoBehaviour {
 	float m_rotx, m_rotz, m_speed;
 	
 	//use this for initialization
